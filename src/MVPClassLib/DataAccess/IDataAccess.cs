@@ -1,0 +1,5 @@
+namespace MVPClassLib.DataAccess {
+    public interface IDataAccess {
+        System.Data.DataTable GetDataTable(string query);
+    }
+}
