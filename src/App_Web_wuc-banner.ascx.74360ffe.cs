@@ -58,10 +58,9 @@ public class UI_UserControl_wuc_menu : System.Web.UI.UserControl {
         // Value is set to FormID here as well as in the constructor, so both paths give the same
         // value.
         menuItem.Value = drCurrent["FormID"].ToString();
-        // Children are selected with no sort expression, so unlike the roots their order is not
-        // forced by DisplayOrder. A row whose FormID equals its own ParentID would recurse without
-        // end.
-        System.Data.DataRow[] childRows = dtMenuWeb.Select("ParentID=" + drCurrent["FormID"].ToString());
+        // Children are added in DisplayOrder like the roots. A row whose FormID equals its own
+        // ParentID would recurse without end.
+        System.Data.DataRow[] childRows = dtMenuWeb.Select("ParentID=" + drCurrent["FormID"].ToString(), "DisplayOrder");
         System.Web.UI.WebControls.MenuItem childItem;
         foreach (System.Data.DataRow childRow in childRows) {
             childItem = GiveMenuItem(childRow);
