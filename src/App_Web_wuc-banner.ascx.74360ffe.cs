@@ -2,12 +2,12 @@ public class UI_UserControl_wuc_menu : System.Web.UI.UserControl {
     protected System.Web.UI.WebControls.Menu MenuMain;
     protected System.Web.Profile.DefaultProfile Profile {
         get {
-            return (System.Web.Profile.DefaultProfile)(object)this.Context.Profile;
+            return (System.Web.Profile.DefaultProfile)this.Context.Profile;
         }
     }
     protected ASP.global_asax ApplicationInstance {
         get {
-            return (ASP.global_asax)(object)this.Context.ApplicationInstance;
+            return (ASP.global_asax)this.Context.ApplicationInstance;
         }
     }
     public System.Data.DataTable dtMenuWeb {
@@ -16,12 +16,12 @@ public class UI_UserControl_wuc_menu : System.Web.UI.UserControl {
             // under "dtMenuWeb". Later loads skip the query until that key is cleared or the
             // setter replaces it.
             if (!MVPClassLib.General.StateManager.Exist("dtMenuWeb")) {
-                MVPClassLib.General.StateManager.SaveState("dtMenuWeb", (object)objComm.GetWebMenuMaster());
+                MVPClassLib.General.StateManager.SaveState("dtMenuWeb", objComm.GetWebMenuMaster());
             }
             return MVPClassLib.General.StateManager.GetState<System.Data.DataTable>("dtMenuWeb");
         }
         set {
-            MVPClassLib.General.StateManager.SaveState("dtMenuWeb", (object)value);
+            MVPClassLib.General.StateManager.SaveState("dtMenuWeb", value);
         }
     }
     protected void Page_Load(object sender, System.EventArgs e) {
@@ -48,13 +48,13 @@ public class UI_UserControl_wuc_menu : System.Web.UI.UserControl {
         int formNo = MVPClassLib.General.Util.String2Int(drCurrent["FormID"].ToString());
         // FormNo always comes from FormID run through String2Int, so a FormID of 12 gives
         // "Page.aspx?FormNo=12" when URL holds "Page.aspx".
-        string url = string.Concat((object)drCurrent["URL"].ToString(), (object)"?FormNo=", (object)formNo);
+        string url = string.Concat(drCurrent["URL"].ToString(), "?FormNo=", formNo);
         // CategoryId is appended only when its text is non-empty, so a DBNull category leaves the
         // link as just URL plus FormNo.
         if (!string.IsNullOrEmpty(drCurrent["CategoryId"].ToString())) {
             url = url + "&CategoryId=" + drCurrent["CategoryId"].ToString();
         }
-        menuItem = new System.Web.UI.WebControls.MenuItem(drCurrent["Page"].ToString(), drCurrent["FormID"].ToString(), (string)null, url);
+        menuItem = new System.Web.UI.WebControls.MenuItem(drCurrent["Page"].ToString(), drCurrent["FormID"].ToString(), null, url);
         // Value is set to FormID here as well as in the constructor, so both paths give the same
         // value.
         menuItem.Value = drCurrent["FormID"].ToString();
@@ -70,7 +70,7 @@ public class UI_UserControl_wuc_menu : System.Web.UI.UserControl {
         }
         return menuItem;
     }
-    private AlravanMVP.General.CommonFunctions objComm = new AlravanMVP.General.CommonFunctions((MVPClassLib.DataAccess.IDataAccess)new DataAccess("DBServer", "DBCredential"));
+    private AlravanMVP.General.CommonFunctions objComm = new AlravanMVP.General.CommonFunctions(new DataAccess("DBServer", "DBCredential"));
 }
 namespace ASP {
     using System;
